@@ -276,7 +276,7 @@ namespace Light_sales
             {
                 // After inserting, the customer table is refilled and the binding moves to its
                 // last row. The combo's SelectedValue follows that row.
-                customer_idComboBox.SelectedIndex = customerTableAdapter.Insert(customer_idComboBox.Text, phoneTextBox.Text,txtaddress.Text);
+                customerTableAdapter.Insert(customer_idComboBox.Text, phoneTextBox.Text,txtaddress.Text);
                 customerBindingSource.EndEdit();
 
                 this.customerTableAdapter.Fill(this.database1DataSet.customer);
