@@ -88,7 +88,7 @@ public class FormTests
         Type(grid, row, "nameCol", name);
         if (unit != null)
         {
-            // The unit is picked from the combo column's list.
+            // The value that picking the unit from the combo column's list sets.
             grid["unitCol", row].Value = unit.Value;
         }
         Type(grid, row, "quantityCol", quantity);
