@@ -40,7 +40,7 @@ namespace Light_sales
             {
                 int index = dataGridView1.CurrentCell.ColumnIndex;
                 int index2 = dataGridView1.CurrentCell.RowIndex;
-                if (keyData == Keys.Return)
+                if (keyData == Keys.Return && dataGridView1.ContainsFocus)
                 {
                     if (index == dataGridView1.Columns.Count - 4)
                     {
@@ -83,9 +83,11 @@ namespace Light_sales
                 decimal tsum = new decimal(0);
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
-                    // A null value converts to 0. A DBNull total throws, and the catch leaves the
-                    // label showing the previous sum.
-                    tsum += Convert.ToDecimal(dataGridView1.Rows[i].Cells["totalColumn"].Value);
+                    // A null value converts to 0; an empty (DBNull) total adds nothing.
+                    if (dataGridView1.Rows[i].Cells["totalColumn"].Value != DBNull.Value)
+                    {
+                        tsum += Convert.ToDecimal(dataGridView1.Rows[i].Cells["totalColumn"].Value);
+                    }
                 }
                 this.tsslSum.Text = tsum.ToString();
             }
@@ -368,7 +370,7 @@ namespace Light_sales
                     oldAccunt = new decimal(0);
                 }else
                {
-                    oldAccunt = Convert.ToDecimal (textBox1.Text.Trim ()) ;
+                    decimal.TryParse(textBox1.Text.Trim(), out oldAccunt);
                 }
 
                 List<Microsoft.Reporting.WinForms.ReportParameter> reportparamiters = new List<Microsoft.Reporting.WinForms.ReportParameter>();
@@ -410,7 +412,7 @@ namespace Light_sales
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits, control keys such as Backspace, and '.' reach the box. The balance is
-            // parsed with Convert.ToDecimal at print time.
+            // parsed at print time; what is not a number there counts as 0.
             if (!char.IsControl(e.KeyChar)
                 && !char.IsDigit(e.KeyChar)
                 && (e.KeyChar != '.'))
