@@ -38,17 +38,17 @@ namespace Light_sales
         {
             try
             {
-                int index = dataGridView1.CurrentCell.ColumnIndex;
-                int index2 = dataGridView1.CurrentCell.RowIndex;
+                int colindex = dataGridView1.CurrentCell.ColumnIndex;
+                int rowindex = dataGridView1.CurrentCell.RowIndex;
                 if (keyData == Keys.Return && dataGridView1.ContainsFocus)
                 {
-                    if (index == dataGridView1.Columns.Count - 4)
+                    if (colindex == dataGridView1.Columns.Count - 4)
                     {
-                        dataGridView1.CurrentCell = dataGridView1[1, index2 + 1];
+                        dataGridView1.CurrentCell = dataGridView1[1, rowindex + 1];
                     }
                     else
                     {
-                        dataGridView1.CurrentCell = dataGridView1[index + 1, index2];
+                        dataGridView1.CurrentCell = dataGridView1[colindex + 1, rowindex];
                     }
                     return true;
                      
