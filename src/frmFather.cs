@@ -42,9 +42,9 @@ namespace Light_sales
                 int rowindex = dataGridView1.CurrentCell.RowIndex;
                 if (keyData == Keys.Return && dataGridView1.ContainsFocus)
                 {
-                    if (colindex == dataGridView1.Columns.Count - 4)
+                    if (colindex == dataGridView1.Columns["priceCol"].Index)
                     {
-                        dataGridView1.CurrentCell = dataGridView1[1, rowindex + 1];
+                        dataGridView1.CurrentCell = dataGridView1["nameCol", rowindex + 1];
                     }
                     else
                     {
