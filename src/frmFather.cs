@@ -80,7 +80,7 @@ namespace Light_sales
         {
             try
             {
-                decimal tsum = new decimal(0);
+                decimal tsum = 0m;
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
                     // A null value converts to 0; an empty (DBNull) total adds nothing.
@@ -362,12 +362,12 @@ namespace Light_sales
                         this.invioce_detailsTableAdapter.Insert(Convert.ToString(item.Cells["nameCol"].Value), Convert.ToInt32(item.Cells["quantityCol"].Value), Convert.ToDecimal(item.Cells["totalColumn"].Value), Convert.ToDecimal(item.Cells["priceCol"].Value), Convert.ToInt32(item.Cells["unitCol"].Value), invioceid);
                     }
                 }
-                decimal oldAccunt = new decimal(0); 
+                decimal oldAccunt = 0m; 
                 // The designer sets this box to two spaces, so an untouched box trims to empty and
                 // the previous balance is 0.
                 if (textBox1.Text.Trim() == "")
                 {
-                    oldAccunt = new decimal(0);
+                    oldAccunt = 0m;
                 }else
                {
                     decimal.TryParse(textBox1.Text.Trim(), out oldAccunt);
