@@ -104,7 +104,6 @@ namespace Light_sales
             {
                 int rowindex = e.RowIndex;
                 this.dataGridView1.CurrentCell.ErrorText = "";
-                int colindex = e.ColumnIndex;
 
                 if (e.ColumnIndex == this.dataGridView1.Columns["priceCol"].Index ||
                     e.ColumnIndex == dataGridView1.Columns["quantityCol"].Index
@@ -166,7 +165,6 @@ namespace Light_sales
         {
             int rowindex = e.RowIndex;
             bool haserror = true;
-            int colindex = e.ColumnIndex;
             // While the current cell is in the delete column the row is not validated, so a
             // half-entered row can still be removed.
             if (dataGridView1.CurrentCell != dataGridView1.Rows[rowindex].Cells["delete"])
